@@ -2,11 +2,7 @@ using GRFEditor.Tools;
 using System.Drawing;
 using System.Windows;
 using TokeiLibrary;
-using TokeiLibrary.Paths;
-using TokeiLibrary.Sounds;
 using TokeiLibrary.WPF.Styles;
-using Utilities;
-using Utilities.Extension;
 
 namespace GRFEditor.WPF
 {
@@ -21,6 +17,11 @@ namespace GRFEditor.WPF
 			InitializeComponent();
 			// Shows the dialog in the taskbar so the user can find it again.
 			ShowInTaskbar = true;
+		}
+
+		private void _buttonClose(object sender, RoutedEventArgs e)
+		{
+			Close();
 		}
 	}
 }
